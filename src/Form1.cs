@@ -1137,6 +1137,7 @@ namespace teszttt
             }
 
             label4.Visible = true;
+            label4.BringToFront();
             label6.Visible = true;
 
         }
@@ -1200,10 +1201,10 @@ namespace teszttt
             rename_hosts.Start();
 
             WebClient web = new WebClient();
-            string downloadHosts = web.DownloadString("https://someonewhocares.org/hosts/hosts");
+            string downloadHosts = web.DownloadString(Winfix.Properties.Settings.Default.HostsUrl);
             System.IO.File.WriteAllText(@"C:\\Windows\\Temp\\tmp.txt", downloadHosts);
             WebClient blockwebs = new WebClient();
-            string blockspy = blockwebs.DownloadString("https://raw.githubusercontent.com/crazy-max/WindowsSpyBlocker/master/data/p2p/extra.txt");
+            string blockspy = blockwebs.DownloadString(Winfix.Properties.Settings.Default.SpyBlockerUrl);
             System.IO.File.WriteAllText(@"C:\\Windows\\Temp\\tmp1.txt", blockspy);
             Process copyhosts = new Process();
             ProcessStartInfo copyhostss = new ProcessStartInfo();
