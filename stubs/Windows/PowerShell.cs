@@ -33,7 +33,7 @@ namespace System.Management.Automation
 
         public Collection<PSObject> Invoke()
         {
-            List<string> apps = File.ReadAllLines(AppsFile).Where(line => line.Length > 0).ToList();
+            List<string> apps = File.ReadAllLines(AppsFile).ToList();
             Collection<PSObject> results = new Collection<PSObject>();
             switch (command)
             {
