@@ -98,8 +98,8 @@ namespace teszttt
             gKey.Close();
 
             RegistryKey hKey = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\InputPersonalization");
-            hKey.SetValue("RestrictImplicitTextCollection", 0, RegistryValueKind.DWord);
-            hKey.SetValue("RestrictImplicitInkCollection", 66, RegistryValueKind.DWord);
+            hKey.SetValue("RestrictImplicitTextCollection", 1, RegistryValueKind.DWord);
+            hKey.SetValue("RestrictImplicitInkCollection", 1, RegistryValueKind.DWord);
             hKey.Close();
 
             RegistryKey iKey = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Classes\Local Settings\Software\Microsoft\Windows\CurrentVersion\AppContainer\Storage\microsoft.microsoftedge_8wekyb3d8bbwe\MicrosoftEdge\Main");
@@ -348,7 +348,7 @@ namespace teszttt
                 }
                 DiagTrack.WaitForStatus(ServiceControllerStatus.Stopped);
             }
-            catch (NullReferenceException)
+            catch
             {
 
             }
@@ -1200,12 +1200,21 @@ namespace teszttt
             rename_hosts.StartInfo = rename_hostsInfo;
             rename_hosts.Start();
 
-            WebClient web = new WebClient();
-            string downloadHosts = web.DownloadString(Winfix.Properties.Settings.Default.HostsUrl);
-            System.IO.File.WriteAllText(@"C:\\Windows\\Temp\\tmp.txt", downloadHosts);
-            WebClient blockwebs = new WebClient();
-            string blockspy = blockwebs.DownloadString(Winfix.Properties.Settings.Default.SpyBlockerUrl);
-            System.IO.File.WriteAllText(@"C:\\Windows\\Temp\\tmp1.txt", blockspy);
+            try
+            {
+                WebClient web = new WebClient();
+                string downloadHosts = web.DownloadString(Winfix.Properties.Settings.Default.HostsUrl);
+                System.IO.File.WriteAllText(@"C:\\Windows\\Temp\\tmp.txt", downloadHosts);
+                WebClient blockwebs = new WebClient();
+                string blockspy = blockwebs.DownloadString(Winfix.Properties.Settings.Default.SpyBlockerUrl);
+                System.IO.File.WriteAllText(@"C:\\Windows\\Temp\\tmp1.txt", blockspy);
+            }
+            catch (WebException)
+            {
+                button3.Enabled = true;
+                button3.Text = "Apply";
+                return;
+            }
             Process copyhosts = new Process();
             ProcessStartInfo copyhostss = new ProcessStartInfo();
             copyhostss.WindowStyle = ProcessWindowStyle.Hidden;

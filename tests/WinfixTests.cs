@@ -144,7 +144,7 @@ namespace Winfix.Tests
         [Fact]
         public void OptimizeGoesOnPastAServiceThatIsNotThere()
         {
-            File.WriteAllLines("services.txt", File.ReadAllLines("services.txt").Where(line => !line.StartsWith("GoogleChromeElevationService ")));
+            File.WriteAllLines("services.txt", File.ReadAllLines("services.txt").Where(line => !line.StartsWith("DiagTrack ")));
             Form1 form1 = Show();
 
             Find<Button>(form1, "button1").PerformClick();
@@ -162,6 +162,18 @@ namespace Winfix.Tests
             int port = 8700 + new Random().Next(1000);
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            SettingsBase settings = (SettingsBase)typeof(Form1).Assembly.GetType("Winfix.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["HostsUrl"] = "http://127.0.0.1:" + port + "/first";
+            settings["SpyBlockerUrl"] = "http://127.0.0.1:" + port + "/second";
+            Form1 form1 = Show();
+            Button apply = Find<Button>(form1, "button3");
+
+            // Nothing listens yet, as with no network: the button comes back and nothing is shown as done.
+            apply.PerformClick();
+            Assert.True(apply.Enabled);
+            Assert.Equal("Apply", apply.Text);
+            Assert.False(Find<Label>(form1, "label9").Visible);
+
             listener.Start();
             new Thread(() =>
             {
@@ -173,18 +185,17 @@ namespace Winfix.Tests
                     context.Response.Close();
                 }
             }).Start();
-            SettingsBase settings = (SettingsBase)typeof(Form1).Assembly.GetType("Winfix.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["HostsUrl"] = "http://127.0.0.1:" + port + "/first";
-            settings["SpyBlockerUrl"] = "http://127.0.0.1:" + port + "/second";
-            Form1 form1 = Show();
-
-            Find<Button>(form1, "button3").PerformClick();
+            apply.PerformClick();
 
             Wait(() => File.Exists(Hosts) && File.ReadAllText(Hosts) == lists[0] + lists[1]);
             Assert.Equal(lists[0] + lists[1], File.ReadAllText(Hosts));
-            string backup = Directory.GetFiles(".", "C:*hosts *").Single();
-            Assert.Matches(@"hosts \d+$", backup);
-            Assert.Equal("127.0.0.1 localhost\n", File.ReadAllText(backup));
+            string[] backups = Directory.GetFiles(".", "C:*hosts *");
+            Assert.NotEmpty(backups);
+            Assert.All(backups, backup =>
+            {
+                Assert.Matches(@"hosts \d+$", backup);
+                Assert.Equal("127.0.0.1 localhost\n", File.ReadAllText(backup));
+            });
             Assert.True(Find<Label>(form1, "label9").Visible);
             listener.Close();
         }
