@@ -45,13 +45,13 @@ namespace teszttt
             button1.Enabled = false;
             button1.Text = "Working";
 
-            RegistryKey locationKey = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\ContentDeliveryManager");
-            locationKey.SetValue("ContentDeliveryAllowed", 0, RegistryValueKind.DWord);
-            locationKey.SetValue("RotatingLockScreenEnabled", 0, RegistryValueKind.DWord);
-            locationKey.SetValue("RotatingLockScreenOverlayEnabled", 0, RegistryValueKind.DWord);
-            locationKey.SetValue("RotatingLockScreenOverlayEnabled", 0, RegistryValueKind.DWord);
-            locationKey.SetValue("SystemPaneSuggestionsEnabled", 0, RegistryValueKind.DWord);
-            locationKey.Close();
+            RegistryKey contentDeliveryKey = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\ContentDeliveryManager");
+            contentDeliveryKey.SetValue("ContentDeliveryAllowed", 0, RegistryValueKind.DWord);
+            contentDeliveryKey.SetValue("RotatingLockScreenEnabled", 0, RegistryValueKind.DWord);
+            contentDeliveryKey.SetValue("RotatingLockScreenOverlayEnabled", 0, RegistryValueKind.DWord);
+            contentDeliveryKey.SetValue("RotatingLockScreenOverlayEnabled", 0, RegistryValueKind.DWord);
+            contentDeliveryKey.SetValue("SystemPaneSuggestionsEnabled", 0, RegistryValueKind.DWord);
+            contentDeliveryKey.Close();
 
             RegistryKey sKey = Registry.CurrentUser.CreateSubKey(@"Control Panel\Accessibility\StickyKeys");
             sKey.SetValue("Flags", "506", RegistryValueKind.String);
@@ -854,13 +854,13 @@ namespace teszttt
 
             try
             {
-                Process NvTelemetryContainer = new Process();
-                ProcessStartInfo NvTelemetryContainerStartInfo = new ProcessStartInfo();
-                NvTelemetryContainerStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-                NvTelemetryContainerStartInfo.FileName = "cmd.exe";
-                NvTelemetryContainerStartInfo.Arguments = (@"/C schtasks /Change /TN ""Microsoft\Windows\Windows Error Reporting\QueueReporting"" /Disable" + " & exit");
-                NvTelemetryContainer.StartInfo = NvTelemetryContainerStartInfo;
-                NvTelemetryContainer.Start();
+                Process QueueReporting = new Process();
+                ProcessStartInfo QueueReportingStartInfo = new ProcessStartInfo();
+                QueueReportingStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                QueueReportingStartInfo.FileName = "cmd.exe";
+                QueueReportingStartInfo.Arguments = (@"/C schtasks /Change /TN ""Microsoft\Windows\Windows Error Reporting\QueueReporting"" /Disable" + " & exit");
+                QueueReporting.StartInfo = QueueReportingStartInfo;
+                QueueReporting.Start();
             }
             catch
             {
